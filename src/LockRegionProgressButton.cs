@@ -13,6 +13,7 @@ public class LockRegionProgressButton : MonoBehaviour
 
     public void SetProgress(float progress)
     {
+        this.progress = progress;
         // Region and button always share one fill value; progress is expected in 0..1, the
         // slider's range.
         regionImage.fillAmount = buttonImage.fillAmount = progress;

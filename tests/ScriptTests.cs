@@ -42,9 +42,11 @@ public class ScriptTests
         Image fill = new Image(), region = new Image(), buttonImage = new Image();
         var label = new Text();
         Scene.Load<FillImageBar>("imageFill", fill).SetFill(0.8f);
-        Scene.Load<LockRegionProgressButton>("regionImage", region, "buttonImage", buttonImage, "progressTextInfo", label)
-            .SetProgress(0.456f);
-        Assert.Equal((0.8f, 0.456f, 0.456f, "46%"), (fill.fillAmount, region.fillAmount, buttonImage.fillAmount, label.text));
+        var lockButton = Scene.Load<LockRegionProgressButton>("regionImage", region, "buttonImage", buttonImage,
+            "progressTextInfo", label);
+        lockButton.SetProgress(0.456f);
+        Assert.Equal((0.8f, 0.456f, 0.456f, "46%", 0.456f),
+            (fill.fillAmount, region.fillAmount, buttonImage.fillAmount, label.text, lockButton.Progress));
     }
 
     class CountingCat : PassiveBehaviourCatAILogic
